@@ -764,7 +764,7 @@ namespace ObjCRuntime {
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromise2ObjectsOrErrorCompletion>> (block);
 				// A missing target means nothing runs.
 				if (del is not null)
-					del ((PromisesObjC.FBLPromise2ObjectsOrErrorCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromise2ObjectsOrErrorCompletion)));
+					del (NIDFBLPromise2ObjectsOrErrorCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -841,7 +841,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseBoolCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseBoolCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseBoolCompletion)));
+					del (NIDFBLPromiseBoolCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -912,7 +912,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseBoolOrErrorCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseBoolOrErrorCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseBoolOrErrorCompletion)));
+					del (NIDFBLPromiseBoolOrErrorCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -983,7 +983,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseCompletion)));
+					del (NIDFBLPromiseCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1054,7 +1054,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseDoubleCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseDoubleCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseDoubleCompletion)));
+					del (NIDFBLPromiseDoubleCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1125,7 +1125,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseDoubleOrErrorCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseDoubleOrErrorCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseDoubleOrErrorCompletion)));
+					del (NIDFBLPromiseDoubleOrErrorCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1196,7 +1196,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseErrorCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseErrorCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseErrorCompletion)));
+					del (NIDFBLPromiseErrorCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1267,7 +1267,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseErrorOrObjectCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseErrorOrObjectCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseErrorOrObjectCompletion)));
+					del (NIDFBLPromiseErrorOrObjectCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1338,7 +1338,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseIntegerCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseIntegerCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseIntegerCompletion)));
+					del (NIDFBLPromiseIntegerCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1409,7 +1409,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseIntegerOrErrorCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseIntegerOrErrorCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseIntegerOrErrorCompletion)));
+					del (NIDFBLPromiseIntegerOrErrorCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1480,7 +1480,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseObjectCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseObjectCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseObjectCompletion)));
+					del (NIDFBLPromiseObjectCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
@@ -1551,7 +1551,7 @@ namespace ObjCRuntime {
 				// Looks up the Action target from the block.
 				var del = BlockLiteral.GetTarget<Action<PromisesObjC.FBLPromiseObjectOrErrorCompletion>> (block);
 				if (del is not null)
-					del ((PromisesObjC.FBLPromiseObjectOrErrorCompletion) Marshal.GetDelegateForFunctionPointer (obj, typeof (PromisesObjC.FBLPromiseObjectOrErrorCompletion)));
+					del (NIDFBLPromiseObjectOrErrorCompletion.Create (obj)!);
 			}
 			/// <summary>
 			/// Statically rooted handler.
