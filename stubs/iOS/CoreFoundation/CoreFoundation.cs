@@ -37,6 +37,8 @@ namespace CoreFoundation {
 		public static IntPtr CreateNative (string value) => value is null ? IntPtr.Zero : new ObjCRuntime.Native.NSString (value).Handle;
 
 		public static void ReleaseNative (IntPtr handle) { }
+
+		public static string FromHandle (IntPtr handle) => handle == IntPtr.Zero ? null : NativeObject.Lookup<ObjCRuntime.Native.NSString> (handle).Value;
 	}
 }
 

@@ -76,6 +76,13 @@ namespace Foundation {
 		public string LocalizedDescription => Runtime.GetNSObject<NSString> ((IntPtr) LibObjC.objc_msgSend (Handle, Selector.GetHandle ("localizedDescription")));
 	}
 
+	[Register ("NSData", true)]
+	public class NSData : NSObject {
+		protected internal NSData (IntPtr handle) : base (handle) { }
+		public static NSData FromArray (byte [] buffer) => new NSData (new N.NSData ((byte []) buffer.Clone ()).Handle);
+		public byte [] ToArray () => (byte []) NativeObject.Lookup<N.NSData> (Handle).Bytes.Clone ();
+	}
+
 	[Register ("NSNull", true)]
 	public class NSNull : NSObject {
 		protected internal NSNull (IntPtr handle) : base (handle) { }

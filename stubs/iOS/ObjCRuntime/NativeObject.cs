@@ -142,11 +142,11 @@ namespace ObjCRuntime {
 					return cls;
 				var super = type.BaseType == typeof (object) ? null : ForNativeType (type.BaseType);
 				cls = Create (type.GetCustomAttribute<RegisterAttribute> ()?.Name ?? type.Name, super, type);
-				foreach (var m in type.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly)) {
-					var export = m.GetCustomAttribute<ExportAttribute> ();
-					if (export is not null)
-						(m.IsStatic ? cls.class_methods : cls.methods) [export.Selector] = m;
-				}
+				var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+				var exported = type.GetMethods (flags).Select (m => (m, m.GetCustomAttribute<ExportAttribute> ()))
+					.Concat (type.GetProperties (flags).Select (p => (p.GetMethod, p.GetCustomAttribute<ExportAttribute> ())));
+				foreach (var (m, export) in exported.Where (e => e.Item2 is not null))
+					(m.IsStatic ? cls.class_methods : cls.methods) [export.Selector] = m;
 				by_type [type] = cls;
 				return cls;
 			}

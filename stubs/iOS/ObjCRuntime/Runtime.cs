@@ -145,7 +145,13 @@ namespace ObjCRuntime {
 	public static class Dlfcn {
 		public static IntPtr dlopen (string path, int mode) => path is null ? (IntPtr) 1 : IntPtr.Zero;
 
-		internal static object Symbol (IntPtr handle, string symbol)
+		public static NSString GetStringConstant (IntPtr handle, string symbol) => Runtime.GetNSObject<NSString> (((NativeObject) Symbol (handle, symbol)).Handle);
+
+		public static nuint GetNUInt (IntPtr handle, string symbol) => (nuint) Symbol (handle, symbol);
+
+		public static double GetDouble (IntPtr handle, string symbol) => (double) Symbol (handle, symbol);
+
+		static object Symbol (IntPtr handle, string symbol)
 		{
 			if (handle != (IntPtr) 1)
 				throw new ArgumentException ("not a library handle", nameof (handle));
