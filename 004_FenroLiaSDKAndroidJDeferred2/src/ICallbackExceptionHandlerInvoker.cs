@@ -84,7 +84,7 @@ namespace FenroLia.SDK.Android.JDeferred2
         id_handleException_Lorg_jdeferred2_CallbackExceptionHandler_CallbackType_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleException", "(Lorg/jdeferred2/CallbackExceptionHandler$CallbackType;Ljava/lang/Exception;)V");
       JValue* __args = stackalloc JValue [2];
       __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-      __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+      __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
       JNIEnv.CallVoidMethod (Handle, id_handleException_Lorg_jdeferred2_CallbackExceptionHandler_CallbackType_Ljava_lang_Exception_, __args);
     }
 
