@@ -59,3 +59,61 @@ namespace Android.Runtime {
 		};
 	}
 }
+
+namespace Android.OS {
+	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
+	public interface IInterface : IJavaObject {
+		IBinder AsBinder ();
+	}
+
+	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+	public interface IBinder : IJavaObject {
+	}
+
+	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
+	internal sealed class IBinderInvoker : Java.Lang.Object, IBinder {
+		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public class Binder : Java.Lang.Object, IBinder {
+		public Binder () { }
+		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed class Parcel : Java.Lang.Object {
+		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public class ViewGroup : View {
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public class LayoutInflater : Java.Lang.Object {
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : Android.Views.View {
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

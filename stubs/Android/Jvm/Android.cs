@@ -7,3 +7,10 @@ namespace Jvm.Android {
 	[Register ("android/app/Application")] public class Application : Context { }
 	[Register ("android/app/Activity")] public class Activity : Context { }
 }
+
+namespace Jvm.Android.OS {
+	[Register ("android/os/IInterface")] public interface IInterface { }
+	[Register ("android/os/IBinder")] public interface IBinder { }
+	[Register ("android/os/Binder")] public class Binder : JavaObject, IBinder { }
+	[Register ("android/os/Parcel")] public sealed class Parcel : JavaObject { }
+}

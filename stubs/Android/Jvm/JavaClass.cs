@@ -160,6 +160,8 @@ namespace Jvm {
 			if (method is null) {
 				if (name == "<init>" && signature == "()V")
 					return null;
+				if (self is IAnswersDefaults)
+					return Signatures.DefaultOf (Signatures.Return (signature));
 				throw JavaException.Throw ("java/lang/NoSuchMethodError", $"{start.Name}.{name}{signature}");
 			}
 			var returns = Signatures.Return (signature);
@@ -217,6 +219,11 @@ namespace Jvm {
 		}
 
 		public static string Return (string signature) => signature.Substring (signature.IndexOf (')') + 1);
+
+		/// <summary>The default value of a JNI type: null, false or zero.</summary>
+		public static object DefaultOf (string type) => type [0] switch {
+			'Z' => false, 'B' => (sbyte) 0, 'C' => '\0', 'S' => (short) 0, 'I' => 0, 'J' => 0L, 'F' => 0f, 'D' => 0d, _ => null,
+		};
 
 		/// <summary>A Java value as a JNI value of the given type: objects become references.</summary>
 		public static object ToJni (object value, Type type)

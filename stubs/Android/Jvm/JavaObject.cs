@@ -55,6 +55,9 @@ namespace Jvm {
 		public object CallIfPresent (string name, string signature, params object [] args) => Class.Find (name, signature, false) is null ? null : Call (name, signature, args);
 	}
 
+	/// <summary>A Java class that answers every method of its interfaces it does not declare with the return type's default.</summary>
+	public interface IAnswersDefaults { }
+
 	/// <summary>A Java exception raised by Java code, carrying the Java throwable.</summary>
 	public sealed class JavaException : Exception {
 		public JavaException (JavaObject throwable) : base ((throwable as Lang.Throwable)?.message) { Throwable = throwable; }

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Ixlaza.Hudservice {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixlaza.hudservice']/interface[@name='IHudServiceCallback']"

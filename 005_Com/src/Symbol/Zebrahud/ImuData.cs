@@ -5,20 +5,20 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Ixlaza.Hudservice
+namespace Symbol.Zebrahud
 {
     /// <summary>
     /// The Java class already exists in the bound library, so no Android callable wrapper is
     /// generated; this type only maps managed calls onto it.
     /// </summary>
-    [Register("com/ixlaza/hudservice/ImuData", DoNotGenerateAcw = true)]
+    [Register("com/symbol/zebrahud/ImuData", DoNotGenerateAcw = true)]
     public class ImuData : Java.Lang.Object
     {
         /// <summary>
         /// Resolves the Java class and caches member IDs under "name.signature" keys; each key
         /// below must match the Java declaration exactly or the lookup fails at call time.
         /// </summary>
-        static readonly JniPeerMembers _members = new XAPeerMembers("com/ixlaza/hudservice/ImuData", typeof(ImuData));
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/symbol/zebrahud/ImuData", typeof(ImuData));
 
         /// <summary>
         /// Native callback delegates, built on first request by the Get...Handler methods named in
