@@ -82,9 +82,11 @@ namespace Jvm {
 				foreach (var i in type.GetInterfaces ())
 					if (i.GetCustomAttribute<RegisterAttribute> () is { } r)
 						cls.interfaces.Add (r.Name);
-				foreach (var m in type.GetMethods (AllDeclared))
-					if (m.GetCustomAttribute<RegisterAttribute> () is { } r)
-						cls.methods.Add (new JavaMethod { Name = r.Name, Signature = r.Signature, Method = m });
+				// The class's own methods, and those of C# bases that have no Java name of their own.
+				for (var t = type; t == type || t is not null && t.GetCustomAttribute<RegisterAttribute> (false) is null; t = t.BaseType)
+					foreach (var m in t.GetMethods (AllDeclared))
+						if (m.GetCustomAttribute<RegisterAttribute> () is { } r)
+							cls.methods.Add (new JavaMethod { Name = r.Name, Signature = r.Signature, Method = m });
 				by_type [type] = cls;
 				return cls;
 			}
@@ -165,6 +167,8 @@ namespace Jvm {
 				throw JavaException.Throw ("java/lang/NoSuchMethodError", $"{start.Name}.{name}{signature}");
 			}
 			var returns = Signatures.Return (signature);
+			var kinds = Signatures.Parameters (signature);
+			args = args.Select ((a, i) => kinds [i].Length > 1 ? Signatures.Box (a) : a).ToArray ();
 			try {
 				if (method.Method is not null) {
 					var parameters = method.Method.GetParameters ();

@@ -28,17 +28,28 @@ namespace Jvm {
 				: element == typeof (double) ? "D" : element == typeof (long) ? "J" : element == typeof (short) ? "S" : element == typeof (bool) ? "Z" : element == typeof (char) ? "C"
 				: "L" + (element == typeof (string) ? "java/lang/String" : "java/lang/Object") + ";";
 			var array = (JavaArray) JavaClass.ForName ("[" + descriptor).Alloc ();
-			array.Items = element == typeof (string) ? items.Cast<string> ().Select (s => s is null ? null : new JavaString (s)).ToArray () : (Array) items.Clone ();
+			array.Items = element == typeof (string) ? items.Cast<string> ().Select (s => s is null ? null : new JavaString (s)).ToArray ()
+				: element == typeof (byte) ? Bytes (items, typeof (sbyte)) : (Array) items.Clone ();
 			return array;
+		}
+
+		/// <summary>A copy of a byte or sbyte array as the other (or the same) element type, bit for bit.</summary>
+		static Array Bytes (Array items, Type element)
+		{
+			var copy = Array.CreateInstance (element, items.Length);
+			Buffer.BlockCopy (items, 0, copy, 0, items.Length);
+			return copy;
 		}
 
 		public Array ToArray (Type element)
 		{
+			if (element == typeof (byte) || element == typeof (sbyte))
+				return Bytes (Items, element);
 			if (Items.GetType ().GetElementType () == element)
 				return (Array) Items.Clone ();
 			var result = Array.CreateInstance (element, Items.Length);
 			for (int i = 0; i < Items.Length; i++)
-				result.SetValue (element == typeof (byte) ? unchecked ((byte) Convert.ToSByte (Items.GetValue (i))) : Signatures.ToParameter (Items.GetValue (i), element), i);
+				result.SetValue (Signatures.ToParameter (Items.GetValue (i), element), i);
 			return result;
 		}
 	}

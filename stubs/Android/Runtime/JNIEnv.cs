@@ -164,11 +164,11 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		public static IntPtr NewArray (byte [] array) => array is null ? IntPtr.Zero : JavaArray.From ((sbyte []) (Array) array).Handle;
+		public static IntPtr NewArray (byte [] array) => array is null ? IntPtr.Zero : JavaArray.From (array).Handle;
 
-		public static void CopyArray (byte [] src, IntPtr dest) => Array.Copy ((sbyte []) (Array) src, ((JavaArray) JavaObject.Lookup (dest)).Items, src.Length);
+		public static void CopyArray (byte [] src, IntPtr dest) => Buffer.BlockCopy (src, 0, ((JavaArray) JavaObject.Lookup (dest)).Items, 0, src.Length);
 
-		public static void CopyArray (IntPtr src, byte [] dest) => Array.Copy (((JavaArray) JavaObject.Lookup (src)).Items, (sbyte []) (Array) dest, dest.Length);
+		public static void CopyArray (IntPtr src, byte [] dest) => Buffer.BlockCopy (((JavaArray) JavaObject.Lookup (src)).Items, 0, dest, 0, dest.Length);
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => NewId (name, signature);
 		public static IntPtr GetFieldID (IntPtr jclass, string name, string sig) => NewId (name, sig);
