@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Java.Util: the java.util.Map interface (what the bindings call of it)
-// and the HashMap class a managed caller hands to Java.
+// and the managed peer of java.util.HashMap, the map Java code hands back.
 using System;
 using Android.Runtime;
 using Jvm;
@@ -21,15 +21,9 @@ namespace Java.Util {
 
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
 	public class HashMap : Java.Lang.Object, IMap {
-		public HashMap () : base (new Jvm.Util.HashMap ().Handle, JniHandleOwnership.TransferLocalRef) { }
 		internal HashMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public Java.Lang.Object Get (Java.Lang.Object key) => new IMapInvoker (Handle, JniHandleOwnership.DoNotTransfer).Get (key);
-
-		public Java.Lang.Object Put (Java.Lang.Object key, Java.Lang.Object value)
-			=> Java.Lang.Object.GetObject<Java.Lang.Object> (((Jvm.Util.HashMap) JavaObject.Lookup (Handle)).put (JavaObject.Lookup (key.GetHandle ()), JavaObject.Lookup (value.GetHandle ()))?.Handle ?? IntPtr.Zero, JniHandleOwnership.TransferLocalRef);
-
-		public int Size () => ((Jvm.Util.HashMap) JavaObject.Lookup (Handle)).size ();
 	}
 
 	static class Extensions {

@@ -190,8 +190,6 @@ namespace Jvm {
 			}
 		}
 
-		public object InvokeStatic (string name, string signature, params object [] args) => Invoke (null, this, name, signature, args);
-
 		/// <summary>The C# field of a stand-in object or class that holds the Java field of that name.</summary>
 		internal FieldInfo Field (string name, bool isStatic)
 		{

@@ -166,8 +166,6 @@ namespace Jvm.Util {
 		public ArrayList (IEnumerable<JavaObject> items) { Items.AddRange (items); }
 		[Register ("size")] public int size () => Items.Count;
 		[Register ("get")] public JavaObject get (int index) => index >= 0 && index < Items.Count ? Items [index] : throw JavaException.Throw ("java/lang/IndexOutOfBoundsException", $"Index: {index}, Size: {Items.Count}");
-		[Register ("add")] public bool add (JavaObject item) { Items.Add (item); return true; }
-		[Register ("clear")] public void clear () => Items.Clear ();
 		public override string toString () => "[" + string.Join (", ", Items.Select (i => i?.toString () ?? "null")) + "]";
 	}
 
@@ -179,8 +177,5 @@ namespace Jvm.Util {
 		[Register ("get")] public JavaObject get (JavaObject key) => entries.TryGetValue (Key (key), out var e) ? e.value : null;
 		[Register ("put")] public JavaObject put (JavaObject key, JavaObject value) { var old = get (key); entries [Key (key)] = (key, value); return old; }
 		[Register ("size")] public int size () => entries.Count;
-		[Register ("containsKey")] public bool containsKey (JavaObject key) => entries.ContainsKey (Key (key));
-		[Register ("clear")] public void clear () => entries.Clear ();
-		public IEnumerable<(JavaObject key, JavaObject value)> Entries => entries.Values;
 	}
 }

@@ -50,9 +50,6 @@ namespace Jvm {
 
 		/// <summary>Calls a Java method on this object, virtually: the object's class decides what runs.</summary>
 		public object Call (string name, string signature, params object [] args) => Class.Invoke (this, Class, name, signature, args);
-
-		/// <summary>Calls a Java method on this object, if its class has one; else returns null.</summary>
-		public object CallIfPresent (string name, string signature, params object [] args) => Class.Find (name, signature, false) is null ? null : Call (name, signature, args);
 	}
 
 	/// <summary>A Java class that answers every method of its interfaces it does not declare with the return type's default.</summary>

@@ -37,8 +37,6 @@ namespace Jvm.Org.Jdeferred2 {
 		JavaObject result;
 
 		[Register ("state")] public PromiseState State () { lock (callbacks) return state; }
-		[Register ("isPending")] public bool isPending () => State () == PromiseState.PENDING;
-		[Register ("promise")] public JavaObject promise () => this;
 
 		[Register ("resolve")] public JavaObject resolve (JavaObject value) => Settle (PromiseState.RESOLVED, value);
 		[Register ("reject")] public JavaObject reject (JavaObject reason) => Settle (PromiseState.REJECTED, reason);

@@ -18,7 +18,6 @@ namespace Java.Interop {
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid) { Handle = handle; Type = type; }
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -51,7 +50,6 @@ namespace Java.Interop {
 		internal JniType (JavaClass cls) { Class = cls; }
 		internal JavaClass Class { get; }
 		public JniObjectReference PeerReference => new JniObjectReference (Class.Handle, JniObjectReferenceType.Global);
-		public string Name => Class.Name;
 	}
 
 	public class JniPeerMembers {

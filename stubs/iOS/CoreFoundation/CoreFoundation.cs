@@ -25,8 +25,6 @@ namespace CoreFoundation {
 
 		public IntPtr Handle => native.Handle;
 
-		public string Label => native.Label;
-
 		/// <summary>The label of the queue whose block is running on this thread, or null.</summary>
 		public static string CurrentQueueLabel => Native.DispatchQueue.Current?.Label;
 

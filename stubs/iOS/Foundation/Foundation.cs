@@ -47,8 +47,6 @@ namespace Foundation {
 
 		public nuint Count => (nuint) (nint) LibObjC.objc_msgSend (Handle, Selector.GetHandle ("count"));
 
-		public NSObject [] Keys => NativeObject.Lookup<N.NSDictionary> (Handle).Entries.Keys.Select (k => Runtime.GetNSObject (k.Handle)).ToArray ();
-
 		public NSObject ObjectForKey (NSObject key) => Runtime.GetNSObject ((IntPtr) LibObjC.objc_msgSend (Handle, Selector.GetHandle ("objectForKey:"), key.GetHandle ()));
 
 		public NSObject this [NSObject key] => ObjectForKey (key);

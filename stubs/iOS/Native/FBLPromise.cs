@@ -24,8 +24,6 @@ namespace ObjCRuntime.Native {
 		NativeObject value;
 		NSError error;
 
-		public bool IsPending { get { lock (sync) return !settled; } }
-
 		// Settling
 
 		[Export ("fulfill:")]
