@@ -113,7 +113,11 @@ namespace Android.Runtime {
 			return 0;
 		});
 
-		static (string name, string signature) Id (IntPtr id) => ids [(int) id];
+		static (string name, string signature) Id (IntPtr id)
+		{
+			lock (ids)
+				return ids [(int) id];
+		}
 
 		static IntPtr NewId (string name, string signature)
 		{
@@ -155,7 +159,7 @@ namespace Android.Runtime {
 				return null;
 			var array = (JavaArray) JavaObject.Lookup (array_ptr);
 			if (!typeof (IJavaObject).IsAssignableFrom (element_type))
-				return array.ToArray (element_type == typeof (string) ? typeof (string) : element_type);
+				return array.ToArray (element_type);
 			var result = Array.CreateInstance (element_type, array.Items.Length);
 			for (int i = 0; i < result.Length; i++)
 				result.SetValue (Java.Lang.Object.GetObject (((JavaObject) array.Items.GetValue (i))?.Handle ?? IntPtr.Zero, element_type), i);

@@ -27,7 +27,13 @@ namespace ObjCRuntime.Native {
 		// Settling
 
 		[Export ("fulfill:")]
-		public void Fulfill (NativeObject value) => Settle (value as NSError is null ? value : null, value as NSError);
+		public void Fulfill (NativeObject value)
+		{
+			if (value is NSError error)
+				Settle (null, error);
+			else
+				Settle (value, null);
+		}
 
 		[Export ("reject:")]
 		public void Reject (NSError error) => Settle (null, error);
