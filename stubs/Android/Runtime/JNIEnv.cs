@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Java.Interop;
 using Jvm;
@@ -93,25 +94,29 @@ namespace Android.Runtime {
 
 		internal static object GetFieldValue (IntPtr jobject, string name) => Jni (() => {
 			var self = JavaObject.Lookup (jobject);
-			var field = self.Class.Field (name, false);
-			var value = field.GetValue (self);
-			return IsReference (field.FieldType) ? Raw (Signatures.Box (value)) : value;
+			return Load (self.Class.Field (name, false), self);
 		});
 
-		static bool IsReference (Type type) => !type.IsPrimitive;
-
-		internal static object GetStaticFieldValue (JavaClass cls, string name) => Jni (() => {
-			var field = cls.Field (name, true);
-			var value = field.GetValue (null);
-			return IsReference (field.FieldType) ? Raw (Signatures.Box (value)) : value;
-		});
+		internal static object GetStaticFieldValue (JavaClass cls, string name) => Jni (() => Load (cls.Field (name, true), null));
 
 		internal static void SetFieldValue (IntPtr jobject, (string name, string signature) member, object value) => Jni (() => {
 			var self = JavaObject.Lookup (jobject);
-			var field = self.Class.Field (member.name, false);
-			field.SetValue (self, Signatures.ToParameter (value is IntPtr h && IsReference (field.FieldType) ? JavaObject.Lookup (h) : value, field.FieldType));
-			return 0;
+			return Store (self.Class.Field (member.name, false), self, value);
 		});
+
+		/// <summary>A field's value as a JNI value: objects (strings and arrays included) as references.</summary>
+		static object Load (FieldInfo field, JavaObject target)
+		{
+			var value = field.GetValue (target);
+			return field.FieldType.IsPrimitive ? value : Raw (Signatures.Box (value));
+		}
+
+		/// <summary>Stores a JNI value in a field: a reference as the object it names.</summary>
+		static int Store (FieldInfo field, JavaObject target, object value)
+		{
+			field.SetValue (target, Signatures.ToParameter (value is IntPtr h && !field.FieldType.IsPrimitive ? JavaObject.Lookup (h) : value, field.FieldType));
+			return 0;
+		}
 
 		static (string name, string signature) Id (IntPtr id)
 		{
@@ -213,11 +218,8 @@ namespace Android.Runtime {
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => SetStatic (jclass, jfieldID, val);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetStatic (jclass, jfieldID, val);
 
-		static void SetStatic (IntPtr jclass, IntPtr jfieldID, object value) => Jni (() => {
-			var field = ((JavaClass) JavaObject.Lookup (jclass)).Field (Id (jfieldID).name, true);
-			field.SetValue (null, Signatures.ToParameter (value is IntPtr h && IsReference (field.FieldType) ? JavaObject.Lookup (h) : value, field.FieldType));
-			return 0;
-		});
+		static void SetStatic (IntPtr jclass, IntPtr jfieldID, object value)
+			=> Jni (() => Store (((JavaClass) JavaObject.Lookup (jclass)).Field (Id (jfieldID).name, true), null, value));
 
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => (bool) GetFieldValue (jobject, Id (jfieldID).name);
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => (int) GetFieldValue (jobject, Id (jfieldID).name);
