@@ -1482,14 +1482,16 @@ namespace Com.Ixlaza.Hudservice {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			// The result is held in __rsval so the string reference can be freed after the call
-			// and before returning.
-			var __rsval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_sendJpegToHud_Ljava_lang_String_, __args);
-			// Without this, every call would leave one local string reference alive until the
-			// enclosing native frame ends. Calls in a loop would keep adding to the local
-			// reference table.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __rsval;
+			// The finally frees the string reference after the call and before returning, even
+			// when the call throws.
+			try {
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_sendJpegToHud_Ljava_lang_String_, __args);
+			} finally {
+				// Without this, every call would leave one local string reference alive until the
+				// enclosing native frame ends. Calls in a loop would keep adding to the local
+				// reference table.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_sendPing;
@@ -1907,14 +1909,16 @@ namespace Com.Ixlaza.Hudservice {
 		{
 			if (id_setUserData_Ljava_lang_String_ == IntPtr.Zero)
 				id_setUserData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserData", "(Ljava/lang/String;)Z");
-			// This local reference is owned here and deleted after the call.
+			// This local reference is owned here and deleted in finally after the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __rsval = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setUserData_Ljava_lang_String_, __args);
-			// Freed after the call, with the result already held in __rsval.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __rsval;
+			try {
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setUserData_Ljava_lang_String_, __args);
+			} finally {
+				// Freed after the call, even when it throws.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_startCameraCapture;

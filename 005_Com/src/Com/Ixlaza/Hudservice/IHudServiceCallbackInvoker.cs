@@ -120,8 +120,9 @@ namespace Com.Ixlaza.Hudservice {
 			// same value.
 			if (id_onAudio_BLjava_lang_String_ == IntPtr.Zero)
 				id_onAudio_BLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAudio", "(BLjava/lang/String;)V");
-			// A new local Java string is made for each call and deleted right after the call.
-			// Without the delete, these references would pile up until the current JNI frame ends.
+			// A new local Java string is made for each call and deleted in finally, even when the
+			// call throws. Without the delete, these references would pile up until the current JNI
+			// frame ends.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			// Slot count and order must match the signature string: slot 0 is the Java byte and
 			// slot 1 the string. sbyte maps to Java byte, so the first value ranges from -128 to
@@ -129,8 +130,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onAudio_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onAudio_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onCamera_BLjava_lang_String_;
@@ -159,8 +163,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onCamera_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onCamera_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onConnected_Z;
@@ -216,8 +223,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onData_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onData_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onDebugTerminal_BLjava_lang_String_;
@@ -246,8 +256,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onDebugTerminal_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onDebugTerminal_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onDisplay_BLjava_lang_String_;
@@ -276,8 +289,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onDisplay_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onDisplay_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onHudOperationModeChanged_B;
@@ -365,8 +381,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onImuData_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onImuData_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onInfo_BLjava_lang_String_;
@@ -395,8 +414,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onInfo_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onInfo_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onJpeg_Lcom_ixlaza_hudservice_ByteFrame_;
@@ -452,8 +474,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onPing_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onPing_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onSettings_BLjava_lang_String_;
@@ -482,8 +507,11 @@ namespace Com.Ixlaza.Hudservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onSettings_BLjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onSettings_BLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_asBinder;
