@@ -400,12 +400,11 @@ namespace FenroLia.SDK
         {
             // The outer keys are ResourceImages and ResourceColors. A consumer looking up "images"
             // or "colors" gets the same instances held in _images and _colors.
-            IDictionary<string, IDictionary<string, Object>> resources = new Dictionary<string, IDictionary<string, object>>
+            return new Dictionary<string, IDictionary<string, object>>
             {
                 [ResourceImages] = _images,
                 [ResourceColors] = _colors
             };
-            return resources;
         }
 
         public Dictionary<string, Object> GetColors()
