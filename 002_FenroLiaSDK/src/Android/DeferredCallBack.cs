@@ -20,7 +20,7 @@ namespace FenroLia.SDK.Android {
         public void OnDone(Java.Lang.Object value) {
             var dict = new Dictionary<string, object>();
             if(value is IMap map) {
-                dict["HLCallInfoCallID"] = map.Get(new Java.Lang.String("HLCallInfoCallID"));
+                dict[Call.HLCallInfoCallIDKey] = map.Get(new Java.Lang.String(Call.HLCallInfoCallIDKey));
             }
             // SetResult throws if the task already completed, so this callback must resolve once.
             TaskSource.SetResult(dict);
