@@ -25,12 +25,12 @@ namespace FenroLia.SDK.iOS.Binding
                 throw new ArgumentNullException("reason");
             // The string is marshalled to a native CFString that this method owns, so it has to be
             // released after the send.
-            var arg1 = CFString.CreateNative(reason);
+            var nsReason = CFString.CreateNative(reason);
 
-            ApiDefinitions.Messaging.void_objc_msgSend_IntPtr_IntPtr(This.Handle, Selector.GetHandle("hlCall:didEndWithReason:"), call.GetNonNullHandle(nameof(call)), arg1);
+            ApiDefinitions.Messaging.void_objc_msgSend_IntPtr_IntPtr(This.Handle, Selector.GetHandle("hlCall:didEndWithReason:"), call.GetNonNullHandle(nameof(call)), nsReason);
             // The release comes after the message send because the native side reads the string
             // during the call; releasing first would pass a dangling pointer.
-            CFString.ReleaseNative(arg1);
+            CFString.ReleaseNative(nsReason);
         }
 
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

@@ -99,13 +99,11 @@ namespace FenroLia.SDK.iOS.Binding
             // it can reflect later SetImage calls.
             [Export ("images", ArgumentSemantic.Retain)]
             get {
-                NSDictionary images;
                 if (IsDirectBinding) {
-                    images = Runtime.GetNSObject<NSDictionary> (ApiDefinitions.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("images")));
+                    return Runtime.GetNSObject<NSDictionary> (ApiDefinitions.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("images")));
                 } else {
-                    images = Runtime.GetNSObject<NSDictionary> (ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("images")));
+                    return Runtime.GetNSObject<NSDictionary> (ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("images")));
                 }
-                return images;
             }
         }
     }

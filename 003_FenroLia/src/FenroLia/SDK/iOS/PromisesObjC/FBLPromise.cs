@@ -80,8 +80,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDFBLPromiseAsyncWorkBlock.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("async:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				// Disposing here after the send is required. Disposing before the send would hand
 				// native code a freed block, and never disposing would leak the delegate reference
@@ -99,8 +98,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDFBLPromiseRetryWorkBlock.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("attempts:retry:"), (IntPtr) count, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -124,8 +122,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 					// the native side unchanged on both 32-bit and 64-bit. The interval goes as a
 					// double in its own argument slot.
 					var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_Double_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("attempts:delay:condition:retry:"), (IntPtr) count, interval, predicate is null ? IntPtr.Zero : (IntPtr) (&block_predicate), (IntPtr) (&block_work));
-					var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-					return __ret;
+					return Runtime.GetNSObject<FBLPromise> (ret);
 				} finally {
 					// The inner finally releases the work block first, and the outer finally
 					// releases the predicate. So the blocks are released in reverse order of
@@ -146,8 +143,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDFBLPromiseDoWorkBlock.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("do:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -216,8 +212,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 				// The block address is passed in the second argument slot, after the queue, as
 				// "onQueue:async:" expects.
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:async:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -235,8 +230,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 				// Three pointer-sized arguments are sent in selector order: queue, count as nint,
 				// then the work block.
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:attempts:retry:"), queue.Handle, (IntPtr) count, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -258,8 +252,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 					// A null predicate becomes IntPtr.Zero here. Only the work block is mandatory,
 					// as the check above enforces.
 					var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_Double_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:attempts:delay:condition:retry:"), queue.Handle, (IntPtr) count, interval, predicate is null ? IntPtr.Zero : (IntPtr) (&block_predicate), (IntPtr) (&block_work));
-					var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-					return __ret;
+					return Runtime.GetNSObject<FBLPromise> (ret);
 				} finally {
 					block_work.Dispose ();
 				}
@@ -278,8 +271,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDFBLPromiseDoWorkBlock.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:do:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -311,8 +303,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDFBLPromiseRetryWorkBlock.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:retry:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -335,8 +326,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 				// delegate the work receives is built by the trampoline when the native code calls
 				// back.
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrap2ObjectsOrErrorCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -354,8 +344,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V1.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapBoolCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -373,8 +362,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V2.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapBoolOrErrorCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -392,8 +380,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V3.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -411,8 +398,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V4.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapDoubleCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -429,8 +415,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V5.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapDoubleOrErrorCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -447,8 +432,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V6.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapErrorCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -465,8 +449,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V7.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapErrorOrObjectCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -483,8 +466,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V8.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapIntegerCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -501,8 +483,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V9.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapIntegerOrErrorCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -519,8 +500,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V10.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapObjectCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -537,8 +517,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V11.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("onQueue:wrapObjectOrErrorCompletion:"), queue.Handle, (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -551,8 +530,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			// PendingPromise takes no arguments, so nothing has to be created or disposed. The
 			// promise stays pending until Fulfill or Reject is called on it.
 			var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("pendingPromise"));
-			var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-			return __ret;
+			return Runtime.GetNSObject<FBLPromise> (ret);
 		}
 
 		[Export ("race:")]
@@ -592,8 +570,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			// here, unlike Reject.
 			var handle_resolution = resolution.GetHandle ();
 			var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("resolvedWith:"), handle_resolution);
-			var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-			return __ret;
+			return Runtime.GetNSObject<FBLPromise> (ret);
 		}
 
 		[Export ("retry:")]
@@ -606,8 +583,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			try {
 				// Retry has no count or predicate. Any retry limits are the native defaults.
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("retry:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -624,8 +600,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V0.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrap2ObjectsOrErrorCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -640,8 +615,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V1.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapBoolCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -656,8 +630,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V2.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapBoolOrErrorCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -672,8 +645,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V3.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -688,8 +660,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V4.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapDoubleCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -704,8 +675,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V5.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapDoubleOrErrorCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -720,8 +690,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V6.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapErrorCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -736,8 +705,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V7.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapErrorOrObjectCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -752,8 +720,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V8.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapIntegerCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -768,8 +735,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V9.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapIntegerOrErrorCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -784,8 +750,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V10.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapObjectCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
@@ -800,8 +765,7 @@ namespace FenroLia.SDK.iOS.PromisesObjC {
 			var block_work = ObjCRuntime.Trampolines.SDActionArity1V11.CreateBlock (work);
 			try {
 				var ret = ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (class_ptr, Selector.GetHandle ("wrapObjectOrErrorCompletion:"), (IntPtr) (&block_work));
-				var __ret = Runtime.GetNSObject<FBLPromise> (ret);
-				return __ret;
+				return Runtime.GetNSObject<FBLPromise> (ret);
 			} finally {
 				block_work.Dispose ();
 			}
